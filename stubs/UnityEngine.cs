@@ -1,0 +1,7 @@
+// Stands in for the Unity engine: only the base class that the scripts use.
+namespace UnityEngine
+{
+	public class MonoBehaviour
+	{
+	}
+}
